@@ -1,0 +1,7 @@
+namespace LanroLio
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate int DModelViewEvents_RenderLayer0NotifyEventHandler();
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace LanroLio
+{
+    [ComVisible(false)]
+    public delegate int DDrawingDocEvents_NewSelectionNotifyEventHandler();
+}
