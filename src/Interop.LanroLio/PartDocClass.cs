@@ -355,7 +355,7 @@ namespace LanroLio
 		public virtual extern LanroLio.EnumBodies EnumRelatedSectionedBodies([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] LanroLio.ModelView ViewIn);
 
 		[System.Runtime.InteropServices.DispId((int)(79))]
-		public virtual extern double IMaterialPropertyValues { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+		public virtual extern double get_IMaterialPropertyValues();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId((int)(79))]
@@ -720,5 +720,77 @@ namespace LanroLio
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId((int)(160))]
 		public virtual extern bool SaveToFile3([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.In] int Options, [System.Runtime.InteropServices.In] int CutListProps, [System.Runtime.InteropServices.In] bool OverrideTemplate, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TemplatePath, out int Errors, out int Warnings);
+
+		public virtual extern event DPartDocEvents_RegenNotifyEventHandler RegenNotify;
+		public virtual extern event DPartDocEvents_DestroyNotifyEventHandler DestroyNotify;
+		public virtual extern event DPartDocEvents_RegenPostNotifyEventHandler RegenPostNotify;
+		public virtual extern event DPartDocEvents_ViewNewNotifyEventHandler ViewNewNotify;
+		public virtual extern event DPartDocEvents_NewSelectionNotifyEventHandler NewSelectionNotify;
+		public virtual extern event DPartDocEvents_FileSaveNotifyEventHandler FileSaveNotify;
+		public virtual extern event DPartDocEvents_FileSaveAsNotifyEventHandler FileSaveAsNotify;
+		public virtual extern event DPartDocEvents_LoadFromStorageNotifyEventHandler LoadFromStorageNotify;
+		public virtual extern event DPartDocEvents_SaveToStorageNotifyEventHandler SaveToStorageNotify;
+		public virtual extern event DPartDocEvents_ActiveConfigChangeNotifyEventHandler ActiveConfigChangeNotify;
+		public virtual extern event DPartDocEvents_ActiveConfigChangePostNotifyEventHandler ActiveConfigChangePostNotify;
+		public virtual extern event DPartDocEvents_ViewNewNotify2EventHandler ViewNewNotify2;
+		public virtual extern event DPartDocEvents_LightingDialogCreateNotifyEventHandler LightingDialogCreateNotify;
+		public virtual extern event DPartDocEvents_AddItemNotifyEventHandler AddItemNotify;
+		public virtual extern event DPartDocEvents_RenameItemNotifyEventHandler RenameItemNotify;
+		public virtual extern event DPartDocEvents_DeleteItemNotifyEventHandler DeleteItemNotify;
+		public virtual extern event DPartDocEvents_ModifyNotifyEventHandler ModifyNotify;
+		public virtual extern event DPartDocEvents_FileReloadNotifyEventHandler FileReloadNotify;
+		public virtual extern event DPartDocEvents_AddCustomPropertyNotifyEventHandler AddCustomPropertyNotify;
+		public virtual extern event DPartDocEvents_ChangeCustomPropertyNotifyEventHandler ChangeCustomPropertyNotify;
+		public virtual extern event DPartDocEvents_DeleteCustomPropertyNotifyEventHandler DeleteCustomPropertyNotify;
+		public virtual extern event DPartDocEvents_FeatureEditPreNotifyEventHandler FeatureEditPreNotify;
+		public virtual extern event DPartDocEvents_FeatureSketchEditPreNotifyEventHandler FeatureSketchEditPreNotify;
+		public virtual extern event DPartDocEvents_FileSaveAsNotify2EventHandler FileSaveAsNotify2;
+		public virtual extern event DPartDocEvents_DeleteSelectionPreNotifyEventHandler DeleteSelectionPreNotify;
+		public virtual extern event DPartDocEvents_FileReloadPreNotifyEventHandler FileReloadPreNotify;
+		public virtual extern event DPartDocEvents_BodyVisibleChangeNotifyEventHandler BodyVisibleChangeNotify;
+		public virtual extern event DPartDocEvents_RegenPostNotify2EventHandler RegenPostNotify2;
+		public virtual extern event DPartDocEvents_FileSavePostNotifyEventHandler FileSavePostNotify;
+		public virtual extern event DPartDocEvents_LoadFromStorageStoreNotifyEventHandler LoadFromStorageStoreNotify;
+		public virtual extern event DPartDocEvents_SaveToStorageStoreNotifyEventHandler SaveToStorageStoreNotify;
+		public virtual extern event DPartDocEvents_FeatureManagerTreeRebuildNotifyEventHandler FeatureManagerTreeRebuildNotify;
+		public virtual extern event DPartDocEvents_FileDropPostNotifyEventHandler FileDropPostNotify;
+		public virtual extern event DPartDocEvents_DynamicHighlightNotifyEventHandler DynamicHighlightNotify;
+		public virtual extern event DPartDocEvents_DimensionChangeNotifyEventHandler DimensionChangeNotify;
+		public virtual extern event DPartDocEvents_FileReloadCancelNotifyEventHandler FileReloadCancelNotify;
+		public virtual extern event DPartDocEvents_FileSavePostCancelNotifyEventHandler FileSavePostCancelNotify;
+		public virtual extern event DPartDocEvents_SketchSolveNotifyEventHandler SketchSolveNotify;
+		public virtual extern event DPartDocEvents_DeleteItemPreNotifyEventHandler DeleteItemPreNotify;
+		public virtual extern event DPartDocEvents_ClearSelectionsNotifyEventHandler ClearSelectionsNotify;
+		public virtual extern event DPartDocEvents_EquationEditorPreNotifyEventHandler EquationEditorPreNotify;
+		public virtual extern event DPartDocEvents_EquationEditorPostNotifyEventHandler EquationEditorPostNotify;
+		public virtual extern event DPartDocEvents_OpenDesignTableNotifyEventHandler OpenDesignTableNotify;
+		public virtual extern event DPartDocEvents_CloseDesignTableNotifyEventHandler CloseDesignTableNotify;
+		public virtual extern event DPartDocEvents_PromptBodiesToKeepNotifyEventHandler PromptBodiesToKeepNotify;
+		public virtual extern event DPartDocEvents_AddDvePagePreNotifyEventHandler AddDvePagePreNotify;
+		public virtual extern event DPartDocEvents_UnitsChangeNotifyEventHandler UnitsChangeNotify;
+		public virtual extern event DPartDocEvents_DestroyNotify2EventHandler DestroyNotify2;
+		public virtual extern event DPartDocEvents_ConfigurationChangeNotifyEventHandler ConfigurationChangeNotify;
+		public virtual extern event DPartDocEvents_SuppressionStateChangeNotifyEventHandler SuppressionStateChangeNotify;
+		public virtual extern event DPartDocEvents_ActiveViewChangeNotifyEventHandler ActiveViewChangeNotify;
+		public virtual extern event DPartDocEvents_FeatureManagerFilterStringChangeNotifyEventHandler FeatureManagerFilterStringChangeNotify;
+		public virtual extern event DPartDocEvents_FlipLoopNotifyEventHandler FlipLoopNotify;
+		public virtual extern event DPartDocEvents_AutoSaveNotifyEventHandler AutoSaveNotify;
+		public virtual extern event DPartDocEvents_AutoSaveToStorageNotifyEventHandler AutoSaveToStorageNotify;
+		public virtual extern event DPartDocEvents_FileDropPreNotifyEventHandler FileDropPreNotify;
+		public virtual extern event DPartDocEvents_SensorAlertPreNotifyEventHandler SensorAlertPreNotify;
+		public virtual extern event DPartDocEvents_UndoPostNotifyEventHandler UndoPostNotify;
+		public virtual extern event DPartDocEvents_UserSelectionPreNotifyEventHandler UserSelectionPreNotify;
+		public virtual extern event DPartDocEvents_ActiveDisplayStateChangePreNotifyEventHandler ActiveDisplayStateChangePreNotify;
+		public virtual extern event DPartDocEvents_ActiveDisplayStateChangePostNotifyEventHandler ActiveDisplayStateChangePostNotify;
+		public virtual extern event DPartDocEvents_RedoPostNotifyEventHandler RedoPostNotify;
+		public virtual extern event DPartDocEvents_RedoPreNotifyEventHandler RedoPreNotify;
+		public virtual extern event DPartDocEvents_UndoPreNotifyEventHandler UndoPreNotify;
+		public virtual extern event DPartDocEvents_WeldmentCutListUpdatePostNotifyEventHandler WeldmentCutListUpdatePostNotify;
+		public virtual extern event DPartDocEvents_AutoSaveToStorageStoreNotifyEventHandler AutoSaveToStorageStoreNotify;
+		public virtual extern event DPartDocEvents_DragStateChangeNotifyEventHandler DragStateChangeNotify;
+		public virtual extern event DPartDocEvents_InsertTableNotifyEventHandler InsertTableNotify;
+		public virtual extern event DPartDocEvents_ModifyTableNotifyEventHandler ModifyTableNotify;
+		public virtual extern event DPartDocEvents_UserSelectionPostNotifyEventHandler UserSelectionPostNotify;
+		public virtual extern event DPartDocEvents_CommandManagerTabActivatedPreNotifyEventHandler CommandManagerTabActivatedPreNotify;
     }
 }

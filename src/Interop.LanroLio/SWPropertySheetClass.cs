@@ -27,5 +27,11 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public extern virtual int RemovePage([In] int Page);
+
+        public virtual extern event DSWPropertySheetEvents_DestroyNotifyEventHandler DestroyNotify;
+        public virtual extern event DSWPropertySheetEvents_HelpNotifyEventHandler HelpNotify;
+        public virtual extern event DSWPropertySheetEvents_OnOKNotifyEventHandler OnOKNotify;
+        public virtual extern event DSWPropertySheetEvents_OnCancelNotifyEventHandler OnCancelNotify;
+        public virtual extern event DSWPropertySheetEvents_CreateControlNotifyEventHandler CreateControlNotify;
     }
 }

@@ -21,5 +21,18 @@ namespace LanroLio
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(3)]
 		public extern virtual bool MouseWheelXYZ([In] double X, [In] double Y, [In] double Z, [In] int Clicks, [In] int Flags);
+
+		public virtual extern event DMouseEvents_MouseNotifyEventHandler MouseNotify;
+		public virtual extern event DMouseEvents_MouseMoveNotifyEventHandler MouseMoveNotify;
+		public virtual extern event DMouseEvents_MouseLBtnDownNotifyEventHandler MouseLBtnDownNotify;
+		public virtual extern event DMouseEvents_MouseLBtnUpNotifyEventHandler MouseLBtnUpNotify;
+		public virtual extern event DMouseEvents_MouseRBtnDownNotifyEventHandler MouseRBtnDownNotify;
+		public virtual extern event DMouseEvents_MouseRBtnUpNotifyEventHandler MouseRBtnUpNotify;
+		public virtual extern event DMouseEvents_MouseMBtnDownNotifyEventHandler MouseMBtnDownNotify;
+		public virtual extern event DMouseEvents_MouseMBtnUpNotifyEventHandler MouseMBtnUpNotify;
+		public virtual extern event DMouseEvents_MouseLBtnDblClkNotifyEventHandler MouseLBtnDblClkNotify;
+		public virtual extern event DMouseEvents_MouseRBtnDblClkNotifyEventHandler MouseRBtnDblClkNotify;
+		public virtual extern event DMouseEvents_MouseMBtnDblClkNotifyEventHandler MouseMBtnDblClkNotify;
+		public virtual extern event DMouseEvents_MouseSelectNotifyEventHandler MouseSelectNotify;
 	}
 }

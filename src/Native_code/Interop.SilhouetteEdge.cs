@@ -3,7 +3,6 @@ namespace LanroLio
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9B004641-2E0A-46A7-9C6F-18E2BEE8960C"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -4,7 +4,6 @@ namespace LanroLio
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("CC929F0C-B404-11D3-B981-001083029A97"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]

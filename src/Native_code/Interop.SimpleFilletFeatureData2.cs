@@ -4,7 +4,6 @@ namespace LanroLio
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("E461D38B-5063-4992-A8FF-FC04A69AABB8"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -4,7 +4,6 @@ namespace LanroLio
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("1D06FD55-96DD-11D3-AEAA-00C04F683CBA"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]

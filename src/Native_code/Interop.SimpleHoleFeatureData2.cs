@@ -4,7 +4,6 @@ namespace LanroLio
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("DC8795E8-8FE0-4837-8328-70165844DE95"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

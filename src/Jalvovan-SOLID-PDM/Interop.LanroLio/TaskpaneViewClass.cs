@@ -36,5 +36,10 @@ namespace LanroLio
         public virtual extern bool ShowView();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         public virtual extern void SetButtonState([In] int ButtonIndex, [In] bool Enable);
+
+        public virtual extern event DTaskpaneViewEvents_TaskPaneActivateNotifyEventHandler TaskPaneActivateNotify;
+        public virtual extern event DTaskpaneViewEvents_TaskPaneDeactivateNotifyEventHandler TaskPaneDeactivateNotify;
+        public virtual extern event DTaskpaneViewEvents_TaskPaneDestroyNotifyEventHandler TaskPaneDestroyNotify;
+        public virtual extern event DTaskpaneViewEvents_TaskPaneToolbarButtonClickedEventHandler TaskPaneToolbarButtonClicked;
     }
 }

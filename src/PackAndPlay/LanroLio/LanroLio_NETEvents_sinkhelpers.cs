@@ -168,6 +168,10 @@ namespace LanroLio
         {
             GC.SuppressFinalize(this);
         }
+
+        event DFeatMgrViewEvents_ActivateNotifyEventHandler DFeatMgrViewEvents_Event.ActivateNotify { add { add_ActivateNotify(value); } remove { remove_ActivateNotify(value); } }
+        event DFeatMgrViewEvents_DeactivateNotifyEventHandler DFeatMgrViewEvents_Event.DeactivateNotify { add { add_DeactivateNotify(value); } remove { remove_DeactivateNotify(value); } }
+        event DFeatMgrViewEvents_DestroyNotifyEventHandler DFeatMgrViewEvents_Event.DestroyNotify { add { add_DestroyNotify(value); } remove { remove_DestroyNotify(value); } }
     } // class DFeatMgrViewEvents_EventProvider
 
     [ClassInterface(ClassInterfaceType.None)]

@@ -28,5 +28,9 @@ namespace LanroLio
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         public virtual extern long GetFeatMgrViewWndx64();
+
+        public virtual extern event DFeatMgrViewEvents_ActivateNotifyEventHandler ActivateNotify;
+        public virtual extern event DFeatMgrViewEvents_DeactivateNotifyEventHandler DeactivateNotify;
+        public virtual extern event DFeatMgrViewEvents_DestroyNotifyEventHandler DestroyNotify;
     }
 }

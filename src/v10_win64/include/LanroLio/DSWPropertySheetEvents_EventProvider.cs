@@ -375,5 +375,11 @@ namespace LanroLio
             }
             GC.SuppressFinalize(this);
         }
+
+        event DSWPropertySheetEvents_DestroyNotifyEventHandler DSWPropertySheetEvents_Event.DestroyNotify { add { add_DestroyNotify(value); } remove { remove_DestroyNotify(value); } }
+        event DSWPropertySheetEvents_HelpNotifyEventHandler DSWPropertySheetEvents_Event.HelpNotify { add { add_HelpNotify(value); } remove { remove_HelpNotify(value); } }
+        event DSWPropertySheetEvents_OnOKNotifyEventHandler DSWPropertySheetEvents_Event.OnOKNotify { add { add_OnOKNotify(value); } remove { remove_OnOKNotify(value); } }
+        event DSWPropertySheetEvents_OnCancelNotifyEventHandler DSWPropertySheetEvents_Event.OnCancelNotify { add { add_OnCancelNotify(value); } remove { remove_OnCancelNotify(value); } }
+        event DSWPropertySheetEvents_CreateControlNotifyEventHandler DSWPropertySheetEvents_Event.CreateControlNotify { add { add_CreateControlNotify(value); } remove { remove_CreateControlNotify(value); } }
     }
 }

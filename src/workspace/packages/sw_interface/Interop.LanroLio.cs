@@ -1159,5 +1159,60 @@ namespace LanroLio
 		[DispId(268)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void InsertAngularRunningDim();
+
+		public virtual extern event DDrawingDocEvents_RegenNotifyEventHandler RegenNotify;
+		public virtual extern event DDrawingDocEvents_DestroyNotifyEventHandler DestroyNotify;
+		public virtual extern event DDrawingDocEvents_RegenPostNotifyEventHandler RegenPostNotify;
+		public virtual extern event DDrawingDocEvents_ViewNewNotifyEventHandler ViewNewNotify;
+		public virtual extern event DDrawingDocEvents_NewSelectionNotifyEventHandler NewSelectionNotify;
+		public virtual extern event DDrawingDocEvents_FileSaveNotifyEventHandler FileSaveNotify;
+		public virtual extern event DDrawingDocEvents_FileSaveAsNotifyEventHandler FileSaveAsNotify;
+		public virtual extern event DDrawingDocEvents_LoadFromStorageNotifyEventHandler LoadFromStorageNotify;
+		public virtual extern event DDrawingDocEvents_SaveToStorageNotifyEventHandler SaveToStorageNotify;
+		public virtual extern event DDrawingDocEvents_ActiveConfigChangeNotifyEventHandler ActiveConfigChangeNotify;
+		public virtual extern event DDrawingDocEvents_ActiveConfigChangePostNotifyEventHandler ActiveConfigChangePostNotify;
+		public virtual extern event DDrawingDocEvents_ViewNewNotify2EventHandler ViewNewNotify2;
+		public virtual extern event DDrawingDocEvents_AddItemNotifyEventHandler AddItemNotify;
+		public virtual extern event DDrawingDocEvents_RenameItemNotifyEventHandler RenameItemNotify;
+		public virtual extern event DDrawingDocEvents_DeleteItemNotifyEventHandler DeleteItemNotify;
+		public virtual extern event DDrawingDocEvents_ModifyNotifyEventHandler ModifyNotify;
+		public virtual extern event DDrawingDocEvents_FileReloadNotifyEventHandler FileReloadNotify;
+		public virtual extern event DDrawingDocEvents_AddCustomPropertyNotifyEventHandler AddCustomPropertyNotify;
+		public virtual extern event DDrawingDocEvents_ChangeCustomPropertyNotifyEventHandler ChangeCustomPropertyNotify;
+		public virtual extern event DDrawingDocEvents_DeleteCustomPropertyNotifyEventHandler DeleteCustomPropertyNotify;
+		public virtual extern event DDrawingDocEvents_FileSaveAsNotify2EventHandler FileSaveAsNotify2;
+		public virtual extern event DDrawingDocEvents_DeleteSelectionPreNotifyEventHandler DeleteSelectionPreNotify;
+		public virtual extern event DDrawingDocEvents_FileReloadPreNotifyEventHandler FileReloadPreNotify;
+		public virtual extern event DDrawingDocEvents_FileSavePostNotifyEventHandler FileSavePostNotify;
+		public virtual extern event DDrawingDocEvents_LoadFromStorageStoreNotifyEventHandler LoadFromStorageStoreNotify;
+		public virtual extern event DDrawingDocEvents_SaveToStorageStoreNotifyEventHandler SaveToStorageStoreNotify;
+		public virtual extern event DDrawingDocEvents_FeatureManagerTreeRebuildNotifyEventHandler FeatureManagerTreeRebuildNotify;
+		public virtual extern event DDrawingDocEvents_ViewCreatePreNotifyEventHandler ViewCreatePreNotify;
+		public virtual extern event DDrawingDocEvents_DynamicHighlightNotifyEventHandler DynamicHighlightNotify;
+		public virtual extern event DDrawingDocEvents_DimensionChangeNotifyEventHandler DimensionChangeNotify;
+		public virtual extern event DDrawingDocEvents_FileReloadCancelNotifyEventHandler FileReloadCancelNotify;
+		public virtual extern event DDrawingDocEvents_FileSavePostCancelNotifyEventHandler FileSavePostCancelNotify;
+		public virtual extern event DDrawingDocEvents_SketchSolveNotifyEventHandler SketchSolveNotify;
+		public virtual extern event DDrawingDocEvents_DeleteItemPreNotifyEventHandler DeleteItemPreNotify;
+		public virtual extern event DDrawingDocEvents_ClearSelectionsNotifyEventHandler ClearSelectionsNotify;
+		public virtual extern event DDrawingDocEvents_EquationEditorPreNotifyEventHandler EquationEditorPreNotify;
+		public virtual extern event DDrawingDocEvents_EquationEditorPostNotifyEventHandler EquationEditorPostNotify;
+		public virtual extern event DDrawingDocEvents_AddDvePagePreNotifyEventHandler AddDvePagePreNotify;
+		public virtual extern event DDrawingDocEvents_UnitsChangeNotifyEventHandler UnitsChangeNotify;
+		public virtual extern event DDrawingDocEvents_DestroyNotify2EventHandler DestroyNotify2;
+		public virtual extern event DDrawingDocEvents_AutoSaveNotifyEventHandler AutoSaveNotify;
+		public virtual extern event DDrawingDocEvents_AutoSaveToStorageNotifyEventHandler AutoSaveToStorageNotify;
+		public virtual extern event DDrawingDocEvents_UndoPostNotifyEventHandler UndoPostNotify;
+		public virtual extern event DDrawingDocEvents_UserSelectionPreNotifyEventHandler UserSelectionPreNotify;
+		public virtual extern event DDrawingDocEvents_RedoPostNotifyEventHandler RedoPostNotify;
+		public virtual extern event DDrawingDocEvents_RedoPreNotifyEventHandler RedoPreNotify;
+		public virtual extern event DDrawingDocEvents_UndoPreNotifyEventHandler UndoPreNotify;
+		public virtual extern event DDrawingDocEvents_AutoSaveToStorageStoreNotifyEventHandler AutoSaveToStorageStoreNotify;
+		public virtual extern event DDrawingDocEvents_InsertTableNotifyEventHandler InsertTableNotify;
+		public virtual extern event DDrawingDocEvents_ModifyTableNotifyEventHandler ModifyTableNotify;
+		public virtual extern event DDrawingDocEvents_UserSelectionPostNotifyEventHandler UserSelectionPostNotify;
+		public virtual extern event DDrawingDocEvents_ActivateSheetPreNotifyEventHandler ActivateSheetPreNotify;
+		public virtual extern event DDrawingDocEvents_ActivateSheetPostNotifyEventHandler ActivateSheetPostNotify;
+		public virtual extern event DDrawingDocEvents_CommandManagerTabActivatedPreNotifyEventHandler CommandManagerTabActivatedPreNotify;
 	}
 }

@@ -5,7 +5,7 @@ namespace LanroLio
     [System.Runtime.InteropServices.Guid("CF33D714-2C34-4608-8766-2536E6C41536")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfaces("LanroLio.DLanroLioEvents\0\0")]
-    public class LanroLioClass : LanroLio.ILanroLio, LanroLio.LanroLio, LanroLio.DLanroLioEvents_Event
+    public class LanroLioClass : LanroLio.ILanroLio, LanroLio.DLanroLioEvents_Event
     {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispId(2)]
@@ -1277,5 +1277,37 @@ namespace LanroLio
         [System.Runtime.InteropServices.DispId(308)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool PasteAppearance([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch), System.Runtime.InteropServices.In] object Object, [System.Runtime.InteropServices.In] int AppearanceTarget);
+
+        public virtual extern event DLanroLioEvents_FileOpenNotifyEventHandler FileOpenNotify;
+        public virtual extern event DLanroLioEvents_FileNewNotifyEventHandler FileNewNotify;
+        public virtual extern event DLanroLioEvents_DestroyNotifyEventHandler DestroyNotify;
+        public virtual extern event DLanroLioEvents_ActiveDocChangeNotifyEventHandler ActiveDocChangeNotify;
+        public virtual extern event DLanroLioEvents_ActiveModelDocChangeNotifyEventHandler ActiveModelDocChangeNotify;
+        public virtual extern event DLanroLioEvents_PropertySheetCreateNotifyEventHandler PropertySheetCreateNotify;
+        public virtual extern event DLanroLioEvents_NonNativeFileOpenNotifyEventHandler NonNativeFileOpenNotify;
+        public virtual extern event DLanroLioEvents_LightSheetCreateNotifyEventHandler LightSheetCreateNotify;
+        public virtual extern event DLanroLioEvents_DocumentConversionNotifyEventHandler DocumentConversionNotify;
+        public virtual extern event DLanroLioEvents_DocumentLoadNotifyEventHandler DocumentLoadNotify;
+        public virtual extern event DLanroLioEvents_FileNewNotify2EventHandler FileNewNotify2;
+        public virtual extern event DLanroLioEvents_FileOpenNotify2EventHandler FileOpenNotify2;
+        public virtual extern event DLanroLioEvents_ReferenceNotFoundNotifyEventHandler ReferenceNotFoundNotify;
+        public virtual extern event DLanroLioEvents_PromptForFilenameNotifyEventHandler PromptForFilenameNotify;
+        public virtual extern event DLanroLioEvents_BeginTranslationNotifyEventHandler BeginTranslationNotify;
+        public virtual extern event DLanroLioEvents_EndTranslationNotifyEventHandler EndTranslationNotify;
+        public virtual extern event DLanroLioEvents_OnIdleNotifyEventHandler OnIdleNotify;
+        public virtual extern event DLanroLioEvents_FileOpenPreNotifyEventHandler FileOpenPreNotify;
+        public virtual extern event DLanroLioEvents_FileOpenPostNotifyEventHandler FileOpenPostNotify;
+        public virtual extern event DLanroLioEvents_ReferencedFilePreNotifyEventHandler ReferencedFilePreNotify;
+        public virtual extern event DLanroLioEvents_BeginRecordNotifyEventHandler BeginRecordNotify;
+        public virtual extern event DLanroLioEvents_EndRecordNotifyEventHandler EndRecordNotify;
+        public virtual extern event DLanroLioEvents_FileNewPreNotifyEventHandler FileNewPreNotify;
+        public virtual extern event DLanroLioEvents_JournalWriteNotifyEventHandler JournalWriteNotify;
+        public virtual extern event DLanroLioEvents_DocumentLoadNotify2EventHandler DocumentLoadNotify2;
+        public virtual extern event DLanroLioEvents_CommandCloseNotifyEventHandler CommandCloseNotify;
+        public virtual extern event DLanroLioEvents_PromptForMultipleFileNamesNotifyEventHandler PromptForMultipleFileNamesNotify;
+        public virtual extern event DLanroLioEvents_CommandOpenPreNotifyEventHandler CommandOpenPreNotify;
+        public virtual extern event DLanroLioEvents_FileCloseNotifyEventHandler FileCloseNotify;
+        public virtual extern event DLanroLioEvents_BackgroundProcessingStartNotifyEventHandler BackgroundProcessingStartNotify;
+        public virtual extern event DLanroLioEvents_BackgroundProcessingEndNotifyEventHandler BackgroundProcessingEndNotify;
     }
 }
