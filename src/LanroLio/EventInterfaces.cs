@@ -2,7 +2,7 @@ namespace LanroLio
 {
     using System.Runtime.InteropServices;
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(DLanroLioEvents), typeof(DLanroLioEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface DLanroLioEvents_Event
     {
         event DLanroLioEvents_FileOpenNotifyEventHandler FileOpenNotify;
@@ -38,7 +38,7 @@ namespace LanroLio
         event DLanroLioEvents_BackgroundProcessingEndNotifyEventHandler BackgroundProcessingEndNotify;
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(DPartDocEvents), typeof(DPartDocEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface DPartDocEvents_Event
     {
         event DPartDocEvents_RegenNotifyEventHandler RegenNotify;
@@ -114,7 +114,7 @@ namespace LanroLio
         event DPartDocEvents_CommandManagerTabActivatedPreNotifyEventHandler CommandManagerTabActivatedPreNotify;
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(DAssemblyDocEvents), typeof(DAssemblyDocEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface DAssemblyDocEvents_Event
     {
         event DAssemblyDocEvents_RegenNotifyEventHandler RegenNotify;
@@ -208,7 +208,7 @@ namespace LanroLio
         event DAssemblyDocEvents_CommandManagerTabActivatedPreNotifyEventHandler CommandManagerTabActivatedPreNotify;
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(DDrawingDocEvents), typeof(DDrawingDocEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface DDrawingDocEvents_Event
     {
         event DDrawingDocEvents_RegenNotifyEventHandler RegenNotify;
