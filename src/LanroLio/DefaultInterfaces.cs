@@ -1,6 +1,5 @@
 namespace LanroLio
 {
-
     public interface IAssemblyDoc
     {
     }
