@@ -166,6 +166,20 @@ namespace LanroLio
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    for (int index = 0; index < m_aEventSinkHelpers.Count; index++)
+                    {
+                        DFeatMgrViewEvents_SinkHelper tmpSinkHelper = (DFeatMgrViewEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 
