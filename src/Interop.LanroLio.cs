@@ -601,6 +601,16 @@ namespace LanroLio {
         }
         
         public void Dispose() {
+            lock(this) {
+                if ((m_ConnectionPoint != null)) {
+                    for (int index = 0; (index < m_aEventSinkHelpers.Count); index = (index + 1)) {
+                        m_ConnectionPoint.Unadvise(((DModelViewEvents_SinkHelper)(m_aEventSinkHelpers[index])).m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }

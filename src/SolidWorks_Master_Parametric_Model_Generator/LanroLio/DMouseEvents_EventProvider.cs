@@ -668,6 +668,19 @@ namespace LanroLio
 
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (DMouseEvents_SinkHelper dMouseEvents_SinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(dMouseEvents_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
