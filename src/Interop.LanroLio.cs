@@ -635,7 +635,7 @@ namespace LanroLio {
                         187,
                         87});
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out connectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(connectionPoint));
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     }

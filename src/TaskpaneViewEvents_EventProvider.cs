@@ -21,7 +21,7 @@ namespace LanroLio
             };
             guid = new Guid(bytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point1);
-            this.m_ConnectionPoint = (IConnectionPoint)point1;
+            this.m_ConnectionPoint = point1;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

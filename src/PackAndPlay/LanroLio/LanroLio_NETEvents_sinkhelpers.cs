@@ -44,7 +44,7 @@ namespace LanroLio
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             Guid tmpIID = new Guid(new byte[] { 0x76, 0x3d, 0xa3, 0x83, 0xc5, 0x27, 0xce, 0x11, 0xbf, 0xd4, 0x00, 0x40, 0x05, 0x13, 0xbb, 0x57 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_ActivateNotify(DFeatMgrViewEvents_ActivateNotifyEventHandler h)
